@@ -1,0 +1,33 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace GettingStartedWithDataBinding
+{
+    /// <summary>
+    /// Interaction logic for TwoWayBinding.xaml
+    /// </summary>
+    public partial class TwoWayBinding : Window
+    {
+        public TwoWayBinding()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Wired to the first button's Click in the XAML; renaming it means updating that attribute
+        /// too.
+        /// </summary>
+        private void Click_SetSliderValue(object sender, RoutedEventArgs e)
+        {
+            // Slider coerces Value into Minimum..Maximum; with the default range of 0 to 10, 30 is
+            // stored as 10.
+            FontSizeSlider.Value = 30;
+        }
+
+        private void Click_SetTextBlockFontSize(object sender, RoutedEventArgs e)
+        {
+            // FontSize is in device-independent units of 1/96 inch, so 40 is about 0.42 inch.
+            MyTextBlock.FontSize = 40;
+        }
+    }
+}
