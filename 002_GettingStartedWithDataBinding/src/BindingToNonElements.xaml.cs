@@ -9,7 +9,8 @@ namespace GettingStartedWithDataBinding
     {
         public BindingToNonElements()
         {
-            // Loads an empty StackPanel, so this window has no named fields to use afterwards.
+            // Loads a StackPanel whose unnamed text block is bound to a static value, so this window
+            // has no named fields to use afterwards.
             InitializeComponent();
         }
     }

@@ -19,8 +19,7 @@ namespace GettingStartedWithDataBinding
         /// </summary>
         private void Click_SetSliderValue(object sender, RoutedEventArgs e)
         {
-            // Slider coerces Value into Minimum..Maximum; with the default range of 0 to 10, 30 is
-            // stored as 10.
+            // The slider's range of 1 to 40 holds 30; the two-way binding resizes MyTextBlock to it.
             FontSizeSlider.Value = 30;
         }
 
