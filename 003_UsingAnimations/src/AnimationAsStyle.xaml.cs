@@ -9,8 +9,8 @@ namespace UsingAnimations
     public partial class AnimationAsStyle : Window
     {
         /// <summary>
-        /// The window markup declares no elements, so this window starts empty; it is not the
-        /// startup window.
+        /// The window markup declares one button, which its style in the window's resources grows
+        /// when clicked; it is not the startup window.
         /// </summary>
         public AnimationAsStyle ()
         {
