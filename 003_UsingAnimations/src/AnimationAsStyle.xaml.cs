@@ -12,7 +12,7 @@ namespace UsingAnimations
         /// The window markup declares one button, which its style in the window's resources grows
         /// when clicked; it is not the startup window.
         /// </summary>
-        public AnimationAsStyle ()
+        public AnimationAsStyle()
         {
             InitializeComponent();
         }
